@@ -277,7 +277,7 @@ namespace ScpCSharpDemo
                 string barcodeResult = _scPro.FindBarcode(imagePath, 1,
                     zoneLocations[BarcodeZoneLocation.Left], zoneLocations[BarcodeZoneLocation.Top],
                     zoneLocations[BarcodeZoneLocation.Right], zoneLocations[BarcodeZoneLocation.Bottom],
-                    OcrRotationEnum.enmOcrRotation0, barcodeType,
+                    OcrRotationEnum.ocrrNoRotation, barcodeType,
                     minimumThickBar,
                     symbolSize,
                     testRange,

@@ -239,7 +239,7 @@ namespace ScpCSharpDemo
             catch (COMException comEx)
             {
                 // Wrapping COM failures here is what lets btnProcess_Click report them.
-                throw new ScanCheckProException("Error processing barcode image.", comEx);
+                throw new ScanCheckProException("Error processing OCR image.", comEx);
             }
         }
 

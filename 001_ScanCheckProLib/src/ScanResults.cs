@@ -1,0 +1,9 @@
+namespace ScanCheckProLib
+{
+    /// <summary>
+    /// Results of a whole scan.
+    /// </summary>
+    public interface ScanResults : IScanResults
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ScanCheckProLib
+{
+    /// <summary>
+    /// One side of a request.
+    /// </summary>
+    public interface ScpSource : IScpSource
+    {
+    }
+}

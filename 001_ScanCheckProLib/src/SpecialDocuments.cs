@@ -1,0 +1,9 @@
+namespace ScanCheckProLib
+{
+    /// <summary>
+    /// Special-document rules.
+    /// </summary>
+    public interface SpecialDocuments : ISpecialDocuments
+    {
+    }
+}
