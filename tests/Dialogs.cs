@@ -57,7 +57,7 @@ namespace Tests
         /// </summary>
         public static string Message(Form box)
         {
-            return box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            return box.Text + ": " + Field(box, "msgbox_text");
         }
 
         public static object Field(object owner, string name)
