@@ -16,17 +16,17 @@ namespace ScanCheckProLib
 	internal sealed partial class _IScProEvents_EventProvider : _IScProEvents_Event, IDisposable
 	{ //Local Variables
 
-		/// <summary>
-		/// Stays null until the first handler is added, so constructing a provider never contacts
-		/// the component. Init fills this field and m_aEventSinkHelpers together, and the last
-		/// removal clears both.
-		/// </summary>
 		private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// Holds the sinks of all three events in one list. Each sink carries only the delegate of
 		/// the event it was added for.
 		/// </summary>
 		private System.Collections.ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// Stays null until the first handler is added, so constructing a provider never contacts
+		/// the component. Init fills this field and m_aEventSinkHelpers together, and the last
+		/// removal clears both.
+		/// </summary>
 		private ComTypes.IConnectionPoint m_ConnectionPoint;
 		//Get the CPC and CP
 

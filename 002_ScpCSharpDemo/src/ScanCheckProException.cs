@@ -13,7 +13,7 @@ namespace ScpCSharpDemo
 			{
 				System.Text.StringBuilder strBuf = new StringBuilder();
 
-				// Headline prefers the innermost-level cause's message, falling back to this
+				// Headline prefers the inner exception's message, falling back to this
 				// message when there is no inner exception or its message is null, then appends
 				// this exception's HRESULT code.
 				strBuf.Append((InnerException == null ? (Message) : (InnerException.Message ?? Message)) + " [" + ErrorCode + "]");
