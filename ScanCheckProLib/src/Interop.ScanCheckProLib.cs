@@ -30,16 +30,14 @@ namespace ScanCheckProLib
 		private ComTypes.IConnectionPoint m_ConnectionPoint;
 		//Get the CPC and CP
 
-		/// <summary>Initializes the Connetion Point and Connection Point Container</summary>
+		/// <summary>Initializes the Connection Point and Connection Point Container</summary>
 		private void Init()
-		{ ComTypes.IConnectionPoint tmp;
-
+		{
 			//Get a type object for this interface (based upon the GUID)
 			Guid MyGUID = new Guid(new byte[]{0x66,0xD7,0x22,0xEE,0x05,0x81,0x11,0x4B,0x80,0x1E,0x8D,0xEC,0xEF,0xF0,0x62,0x91});
 			// Looks up the connection point by the event interface's id. The Guid byte-array
 			// constructor needs exactly 16 bytes.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref MyGUID, out tmp);
-			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref MyGUID, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} //End Sub Init
 
@@ -54,7 +52,7 @@ namespace ScanCheckProLib
 
 		/// <summary>Dispose of this object </summary>
 		public void Dispose()
-		{ //Finallize it
+		{ //Finalize it
 			this.Finalize();
 			//Take off from GC
 			GC.SuppressFinalize(this);
@@ -72,11 +70,10 @@ namespace ScanCheckProLib
 
 				//Create new Sink.
 				ScanCompleteSinkHelper = new _IScProEvents_SinkHelper();
-				// Advise sets Cookie through its out parameter. That cookie is the only handle
-				// Unadvise accepts later.
-				Cookie = 0;
 
 				//Attach an Event Sink
+				// Advise sets Cookie through its out parameter. That cookie is the only handle
+				// Unadvise accepts later.
 				this.m_ConnectionPoint.Advise(ScanCompleteSinkHelper, out Cookie);
 				// The cookie is kept on the sink so that removing the handler can detach exactly
 				// this advise.
@@ -142,7 +139,6 @@ namespace ScanCheckProLib
 
 				//Create new Sink.
 				MicrReadSinkHelper = new _IScProEvents_SinkHelper();
-				Cookie = 0;
 
 				//Attach an Event Sink
 				this.m_ConnectionPoint.Advise(MicrReadSinkHelper, out Cookie);
@@ -196,7 +192,6 @@ namespace ScanCheckProLib
 
 				//Create new Sink.
 				ScanComplete2SinkHelper = new _IScProEvents_SinkHelper();
-				Cookie = 0;
 
 				//Attach an Event Sink
 				this.m_ConnectionPoint.Advise(ScanComplete2SinkHelper, out Cookie);
@@ -252,14 +247,12 @@ namespace ScanCheckProLib
 		private ComTypes.IConnectionPoint m_ConnectionPoint;
 		//Get the CPC and CP
 
-		/// <summary>Initializes the Connetion Point and Connection Point Container</summary>
+		/// <summary>Initializes the Connection Point and Connection Point Container</summary>
 		private void Init()
-		{ ComTypes.IConnectionPoint tmp;
-
+		{
 			//Get a type object for this interface (based upon the GUID)
 			Guid MyGUID = new Guid(new byte[]{0xCB,0x03,0xE4,0xB9,0xF0,0x18,0xBC,0x49,0xA4,0x36,0xCD,0x23,0xC9,0xC4,0x4E,0xF2});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref MyGUID, out tmp);
-			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref MyGUID, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} //End Sub Init
 
@@ -272,7 +265,7 @@ namespace ScanCheckProLib
 
 		/// <summary>Dispose of this object </summary>
 		public void Dispose()
-		{ //Finallize it
+		{ //Finalize it
 			this.Finalize();
 			//Take off from GC
 			GC.SuppressFinalize(this);
