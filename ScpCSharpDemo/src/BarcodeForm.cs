@@ -151,7 +151,7 @@ namespace ScpCSharpDemo
         }
         private string GetImagePath()
         {
-            string imagePath = txtImagePath.Text; ;
+            string imagePath = txtImagePath.Text;
             // File.Exists also returns false for a path that cannot be read or is malformed. That
             // case gets the same warning as an empty path.
             if (string.IsNullOrEmpty(imagePath) || !File.Exists(imagePath))

@@ -152,7 +152,7 @@ namespace ScpCSharpDemo
             {
                 // Starts with no flags so the checked options can be OR-ed in. Only the Type A
                 // branch uses it.
-                OcrSymbolTypeEnum ocrType = 0;
+                OcrSymbolTypeEnum symbolTypes = 0;
 
                 string imagePath = GetImagePath();
                 if (imagePath == null)
@@ -180,19 +180,19 @@ namespace ScpCSharpDemo
                     }
 
                     if (chkOcrANumber.Checked)
-                        ocrType |= OcrSymbolTypeEnum.ocrsNumber;
+                        symbolTypes |= OcrSymbolTypeEnum.ocrsNumber;
                     if (chkOcrAUpperCase.Checked)
-                        ocrType |= OcrSymbolTypeEnum.ocrsUpperCase;
+                        symbolTypes |= OcrSymbolTypeEnum.ocrsUpperCase;
                     if (chkOcrALowerCase.Checked)
-                        ocrType |= OcrSymbolTypeEnum.ocrsLowerCase;
+                        symbolTypes |= OcrSymbolTypeEnum.ocrsLowerCase;
                     if (chkOcrASymbol.Checked)
-                        ocrType |= OcrSymbolTypeEnum.ocrsSymbol;
+                        symbolTypes |= OcrSymbolTypeEnum.ocrsSymbol;
                     if (chkOcrAGerman.Checked)
-                        ocrType |= OcrSymbolTypeEnum.ocrsGermanBankSymbol;
+                        symbolTypes |= OcrSymbolTypeEnum.ocrsGermanBankSymbol;
                     // With no option checked, fall back to numbers so the toolkit always receives
                     // at least one symbol class.
-                    if (ocrType == 0)
-                        ocrType = OcrSymbolTypeEnum.ocrsNumber;
+                    if (symbolTypes == 0)
+                        symbolTypes = OcrSymbolTypeEnum.ocrsNumber;
 
                     // The spin box limits the pixel height to 10 to 30 (default 21) and holds
                     // whole numbers, so Convert.ToInt32 does not round.
@@ -202,7 +202,7 @@ namespace ScpCSharpDemo
                         zoneLocations[OcrZoneLocation.Top],
                         zoneLocations[OcrZoneLocation.Right],
                         zoneLocations[OcrZoneLocation.Bottom],
-                        Convert.ToInt32(spinOcrAPixelHeight.Value), ocrType, 12,
+                        Convert.ToInt32(spinOcrAPixelHeight.Value), symbolTypes, 12,
                         OcrAddCharsModeEnum.oacmBoth);
                 }
                 else
